@@ -1,0 +1,14 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.EquipmentManagement.BaseInfo.EquipmentNames.Dtos;
+
+[Serializable]
+public class EquipmentNameGetListInput : PagedAndSortedResultRequestDto
+{
+    public Guid? EquipmentCategoryId { get; set; }
+
+    public string Name { get; set; }
+
+    public string No { get; set; }
+}

@@ -1,0 +1,11 @@
+using System;
+
+namespace Zalvotia.Ics.EquipmentManagement.BaseInfo.EquipmentUseParts.Dtos;
+
+[Serializable]
+public class CreateUpdateEquipmentUsePartDto
+{
+    public string Name { get; set; }
+
+    public string No { get; set; }
+}

@@ -1,0 +1,12 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.EquipmentManagement.BaseInfo.EquipmentUseParts.Dtos;
+
+[Serializable]
+public class EquipmentUsePartGetListInput : PagedAndSortedResultRequestDto
+{
+    public string Name { get; set; }
+
+    public string No { get; set; }
+}

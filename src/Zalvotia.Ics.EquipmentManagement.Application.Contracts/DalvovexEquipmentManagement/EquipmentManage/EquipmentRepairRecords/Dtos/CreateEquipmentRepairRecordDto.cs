@@ -1,0 +1,20 @@
+using Zalvotia.Ics.StaffManagement.FileManage;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel.DataAnnotations;
+
+namespace Zalvotia.Ics.EquipmentManagement.EquipmentManage.EquipmentRepairRecords.Dtos;
+
+[Serializable]
+public class CreateEquipmentRepairRecordDto
+{
+    public Guid EquipmentInfoId { get; set; }
+
+    public DateTime RepairTime { get; set; }
+
+    public DateTime NextRepairTime { get; set; }
+
+    public string RepairDesc { get; set; }
+
+    public List<FileInfoModel> FileModels { get; set; }
+}

@@ -1,0 +1,10 @@
+using System;
+using Volo.Abp.Application.Dtos;
+
+namespace Zalvotia.Ics.EquipmentManagement.EquipmentManage.EquipmentRepairRecords.Dtos;
+
+[Serializable]
+public class EquipmentRepairRecordGetListInput : PagedAndSortedResultRequestDto
+    {
+		public Guid EquipmentInfoId { get; set; }
+    }

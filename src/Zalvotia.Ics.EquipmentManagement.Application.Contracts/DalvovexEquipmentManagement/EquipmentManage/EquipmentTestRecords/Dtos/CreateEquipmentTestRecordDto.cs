@@ -1,0 +1,37 @@
+using Zalvotia.Ics.StaffManagement.FileManage;
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.ComponentModel.DataAnnotations;
+
+namespace Zalvotia.Ics.EquipmentManagement.EquipmentManage.EquipmentTestRecords.Dtos;
+
+[Serializable]
+public class CreateEquipmentTestRecordDto
+{
+    /// <summary>
+    /// 设备信息Id
+    /// </summary>
+    [DisplayName("EquipmentTestRecordEquipmentInfoId")]
+    public Guid EquipmentInfoId { get; set; }
+
+    /// <summary>
+    /// 检定日期
+    /// </summary>
+    [DisplayName("EquipmentTestRecordTestTime")]
+    public DateTime TestTime { get; set; }
+
+    /// <summary>
+    /// 下次时间
+    /// </summary>
+    [DisplayName("EquipmentTestRecordNextTestTime")]
+    public DateTime NextTestTime { get; set; }
+
+    /// <summary>
+    /// 是否合格
+    /// </summary>
+    [DisplayName("EquipmentTestRecordIsQualified")]
+    public bool? IsQualified { get; set; }
+
+    public List<FileInfoModel> FileModels { get; set; }
+}
