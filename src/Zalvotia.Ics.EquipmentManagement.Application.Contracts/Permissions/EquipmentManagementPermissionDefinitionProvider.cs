@@ -9,34 +9,34 @@ public class EquipmentManagementPermissionDefinitionProvider : PermissionDefinit
     public override void Define(IPermissionDefinitionContext context)
     {
 
-        var myGroup = context.AddGroup("EquipmentManagement", L("Permission:EquipmentManagement"));
+        var myGroup = context.AddGroup(EquipmentManagementPermissions.GroupName, L("Permission:EquipmentManagement"));
 
-        var pass = myGroup.AddPermission($"EquipmentManagement.EquipmentCategory", L("Permission:EquipmentCategory"));
-        pass.AddChild($"EquipmentManagement.EquipmentCategory.Create", L("Permission:Create"));
-        pass.AddChild($"EquipmentManagement.EquipmentCategory.Update", L("Permission:Update"));
-        pass.AddChild($"EquipmentManagement.EquipmentCategory.Delete", L("Permission:Delete"));
+        var equipmentCategory = myGroup.AddPermission(EquipmentManagementPermissions.EquipmentCategory.Default, L("Permission:EquipmentCategory"));
+        equipmentCategory.AddChild(EquipmentManagementPermissions.EquipmentCategory.Create, L("Permission:Create"));
+        equipmentCategory.AddChild(EquipmentManagementPermissions.EquipmentCategory.Update, L("Permission:Update"));
+        equipmentCategory.AddChild(EquipmentManagementPermissions.EquipmentCategory.Delete, L("Permission:Delete"));
 
-        var reason = myGroup.AddPermission($"EquipmentManagement.EquipmentSource", L("Permission:EquipmentSource"));
-        reason.AddChild($"EquipmentManagement.EquipmentSource.Create", L("Permission:Create"));
-        reason.AddChild($"EquipmentManagement.EquipmentSource.Update", L("Permission:Update"));
-        reason.AddChild($"EquipmentManagement.EquipmentSource.Delete", L("Permission:Delete"));
+        var equipmentSource = myGroup.AddPermission(EquipmentManagementPermissions.EquipmentSource.Default, L("Permission:EquipmentSource"));
+        equipmentSource.AddChild(EquipmentManagementPermissions.EquipmentSource.Create, L("Permission:Create"));
+        equipmentSource.AddChild(EquipmentManagementPermissions.EquipmentSource.Update, L("Permission:Update"));
+        equipmentSource.AddChild(EquipmentManagementPermissions.EquipmentSource.Delete, L("Permission:Delete"));
 
-        var type = myGroup.AddPermission($"EquipmentManagement.EquipmentUsePart", L("Permission:EquipmentUsePart"));
-        type.AddChild($"EquipmentManagement.EquipmentUsePart.Create", L("Permission:Create"));
-        type.AddChild($"EquipmentManagement.EquipmentUsePart.Update", L("Permission:Update"));
-        type.AddChild($"EquipmentManagement.EquipmentUsePart.Delete", L("Permission:Delete"));
+        var equipmentUsePart = myGroup.AddPermission(EquipmentManagementPermissions.EquipmentUsePart.Default, L("Permission:EquipmentUsePart"));
+        equipmentUsePart.AddChild(EquipmentManagementPermissions.EquipmentUsePart.Create, L("Permission:Create"));
+        equipmentUsePart.AddChild(EquipmentManagementPermissions.EquipmentUsePart.Update, L("Permission:Update"));
+        equipmentUsePart.AddChild(EquipmentManagementPermissions.EquipmentUsePart.Delete, L("Permission:Delete"));
 
-        var typeno = myGroup.AddPermission($"EquipmentManagement.EquipmentName", L("Permission:EquipmentName"));
-        typeno.AddChild($"EquipmentManagement.EquipmentName.Create", L("Permission:Create"));
-        typeno.AddChild($"EquipmentManagement.EquipmentName.Update", L("Permission:Update"));
-        typeno.AddChild($"EquipmentManagement.EquipmentName.Delete", L("Permission:Delete"));
+        var equipmentName = myGroup.AddPermission(EquipmentManagementPermissions.EquipmentName.Default, L("Permission:EquipmentName"));
+        equipmentName.AddChild(EquipmentManagementPermissions.EquipmentName.Create, L("Permission:Create"));
+        equipmentName.AddChild(EquipmentManagementPermissions.EquipmentName.Update, L("Permission:Update"));
+        equipmentName.AddChild(EquipmentManagementPermissions.EquipmentName.Delete, L("Permission:Delete"));
 
-        var checkinfo = myGroup.AddPermission($"EquipmentManagement.EquipmentInfo", L("Permission:EquipmentInfo"));
-        checkinfo.AddChild($"EquipmentManagement.EquipmentInfo.Create", L("Permission:Create"));
-        checkinfo.AddChild($"EquipmentManagement.EquipmentInfo.Update", L("Permission:Update"));
-        checkinfo.AddChild($"EquipmentManagement.EquipmentInfo.Delete", L("Permission:Delete"));
+        var equipmentInfo = myGroup.AddPermission(EquipmentManagementPermissions.EquipmentInfo.Default, L("Permission:EquipmentInfo"));
+        equipmentInfo.AddChild(EquipmentManagementPermissions.EquipmentInfo.Create, L("Permission:Create"));
+        equipmentInfo.AddChild(EquipmentManagementPermissions.EquipmentInfo.Update, L("Permission:Update"));
+        equipmentInfo.AddChild(EquipmentManagementPermissions.EquipmentInfo.Delete, L("Permission:Delete"));
 
-        myGroup.AddPermission($"EquipmentManagement.EquipmentDefault", L("Permission:EquipmentDefault"));
+        myGroup.AddPermission(EquipmentManagementPermissions.EquipmentDefault.Default, L("Permission:EquipmentDefault"));
     }
 
 
